@@ -14,6 +14,27 @@ namespace SecurityStatusServer
             this.m_pSDKDispatcher = null;
         }
 
+        public unsafe void StatusRequest([In] int Command, [In] int Flags, [In, MarshalAs(UnmanagedType.Struct)] object vInput, [In] ref Guid Key, [MarshalAs(UnmanagedType.Struct)] out object pvOutput, out int lError)
+        {
+            pvOutput = null;
+            if (Command < (int)IS_STATUS_COMMANDS.eStartStatusCommands || Command >= (int)IS_STATUS_COMMANDS.eEndStatusCommands)
+            {
+                lError = (int)IS_ERROR_CODES.eErrorInvalidArg;
+                return;
+            }
+            if (this.m_pSDKDispatcher == null)
+            {
+                // Null back means no security product is installed; the next request tries again.
+                this.m_pSDKDispatcher = Module1.arb();
+                if (this.m_pSDKDispatcher == null)
+                {
+                    lError = (int)IS_ERROR_CODES.eErrorNotInstalled;
+                    return;
+                }
+            }
+            lError = Module1.ard(this.m_pSDKDispatcher, Command, Flags, vInput, ref Key, out pvOutput);
+        }
+
         private unsafe void ReleaseDispatcher()
         {
             // Field is cleared after the native release so a second call, including through

@@ -13,9 +13,9 @@ namespace SecuritySDKWrapper
 	{
 		private unsafe CSDKCmnClient* m_pSDKCmnClient;
 
-		public CSecuritySDKWrapper()
+		public unsafe CSecuritySDKWrapper()
 		{
-
+			m_pSDKCmnClient = Module1.xp();
 		}
 
 		private unsafe void ReleaseClient()
