@@ -39,12 +39,10 @@ namespace SecurityStatusServer
         {
             // Field is cleared after the native release so a second call, including through
             // Dispose, does nothing.
-            CSDKBase* pSDKDispatcher = this.m_pSDKDispatcher;
-            if (pSDKDispatcher != null)
+            if (this.m_pSDKDispatcher != null)
             {
-                CSDKBase* cSDKBasePtr = this.m_pSDKDispatcher;
                 // The native release takes the pointer and 1; its result is not used.
-                void* voidPtr = (cSDKBasePtr == null ? null : Module1.arc(cSDKBasePtr, 1));
+                Module1.arc(this.m_pSDKDispatcher, 1);
                 this.m_pSDKDispatcher = null;
             }
         }

@@ -22,16 +22,7 @@ namespace SecuritySDKWrapper
 		{
 			if (m_pSDKCmnClient != null)
 			{
-				CSDKCmnClient* h = m_pSDKCmnClient;
-				void* s;
-				if (h != null)
-				{
-					s = Module1.xq(h, 1u);
-				}
-				else
-				{
-					s = null;
-				}
+				Module1.xq(m_pSDKCmnClient, 1u);
 				// Clearing the pointer makes a second Dispose, or a later release, do nothing.
 				m_pSDKCmnClient = null;
 			}
