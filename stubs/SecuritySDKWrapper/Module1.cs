@@ -14,17 +14,17 @@ internal static class Module1
 	/// <summary>
 	/// Copies the bytes of a NativeHandle.
 	/// </summary>
-	internal static unsafe void vd(NativeHandle* h, NativeHandle* s)
+	internal static unsafe void vd(NativeHandle* target, NativeHandle* source)
 	{
-		*h = *s;
+		*target = *source;
 	}
 
 	/// <summary>
 	/// Clears the bytes of a NativeHandle.
 	/// </summary>
-	internal static unsafe void ve(NativeHandle* h)
+	internal static unsafe void ve(NativeHandle* target)
 	{
-		*h = default(NativeHandle);
+		*target = default(NativeHandle);
 	}
 
 	/// <summary>
@@ -39,12 +39,12 @@ internal static class Module1
 	/// The client's deleting destructor: with bit 1 of flags set it frees the native memory. It
 	/// returns the pointer.
 	/// </summary>
-	internal static unsafe void* xq(CSDKCmnClient* h, uint flags)
+	internal static unsafe void* xq(CSDKCmnClient* pSDKCmnClient, uint flags)
 	{
 		if ((flags & 1u) != 0)
 		{
-			Marshal.FreeHGlobal((IntPtr)h);
+			Marshal.FreeHGlobal((IntPtr)pSDKCmnClient);
 		}
-		return h;
+		return pSDKCmnClient;
 	}
 }

@@ -15,15 +15,15 @@ namespace ATL
 	internal struct NativeHandle
 	{
 		[SpecialName]
-		public static unsafe void AssignFrom(NativeHandle* h, NativeHandle* s)
+		public static unsafe void AssignFrom(NativeHandle* target, NativeHandle* source)
 		{
-			Module1.vd(h, s);
+			Module1.vd(target, source);
 		}
 
 		[SpecialName]
-		public static unsafe void Destroy(NativeHandle* h)
+		public static unsafe void Destroy(NativeHandle* target)
 		{
-			Module1.ve(h);
+			Module1.ve(target);
 		}
 	}
 }
