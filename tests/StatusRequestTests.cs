@@ -65,9 +65,9 @@ namespace Tests
         {
             Environment.SetEnvironmentVariable("SECURITY_PRODUCT", null);
             Assert.Null(this.Request(511, null, IS_ERROR_CODES.eErrorInvalidArg));
-            Assert.Null(this.Request(573, null, IS_ERROR_CODES.eErrorInvalidArg));
-            Assert.Null(this.Request(512, null, IS_ERROR_CODES.eErrorNotInstalled));
-            Assert.Null(this.Request(572, null, IS_ERROR_CODES.eErrorNotInstalled));
+            Assert.Null(this.Request(IS_STATUS_COMMANDS.eEndStatusCommands, null, IS_ERROR_CODES.eErrorInvalidArg));
+            Assert.Null(this.Request(IS_STATUS_COMMANDS.eStartStatusCommands, null, IS_ERROR_CODES.eErrorNotInstalled));
+            Assert.Null(this.Request(IS_STATUS_COMMANDS.eLaunchRenewalUI, null, IS_ERROR_CODES.eErrorNotInstalled));
             // The next request tries again, and finds the product once it is there.
             Environment.SetEnvironmentVariable("SECURITY_PRODUCT", this.product);
             Assert.Equal("Sample", this.Request(IS_STATUS_COMMANDS.eGetProductName, null, IS_ERROR_CODES.eNoError));
